@@ -1,0 +1,136 @@
+using System;
+using System.Web;
+using System.IO;	
+
+namespace CalendarAndroid.Views
+{
+	/// <summary>
+	/// Base for the preprocessed Razor page: Execute emits the markup through the writer that
+	/// Generate sets, so the Write helpers may only be called while Generate runs.
+	/// </summary>
+	public abstract class ahdath_falakia_monthesBase
+	{
+		System.IO.TextWriter __razor_writer;
+		
+		public abstract void Execute();
+		
+		public string GenerateString()
+		{
+            using (StringWriter sw = new StringWriter())
+            {
+                Generate(sw);
+                return sw.ToString();
+            }
+		}
+		
+		public void Generate(System.IO.TextWriter writer)
+		{
+			__razor_writer = writer;
+			Execute();
+			// Cleared after Execute, so any later Write call throws instead of writing into a
+			// finished output.
+			__razor_writer = null;
+		}
+		
+		protected void WriteLiteral(string value)
+		{
+            __razor_writer.Write(value);
+		}
+		
+		protected static void WriteLiteralTo(System.IO.TextWriter writer, string value) {
+            writer.Write(value);
+        }
+		
+		protected void Write(object value)
+		{
+			WriteTo(__razor_writer, value);
+		}
+		
+		protected static void WriteTo(System.IO.TextWriter writer, object value) {
+			if (value != null)
+			{
+				if (value is Action<TextWriter>)
+				{
+					((Action<TextWriter>)value)(writer);
+				}
+				else
+				{
+					// Anything other than a writer delegate is HTML-encoded, so model text cannot
+					// inject markup.
+					writer.Write(System.Net.WebUtility.HtmlEncode(value.ToString()));
+				}
+			}
+        }
+		
+		protected void WriteAttribute(string name, string prefix, string suffix, params Tuple<string, object, bool>[] values)
+		{
+			WriteAttributeTo(__razor_writer, name, prefix, suffix, values);
+		}
+		
+		protected static void WriteAttributeTo(TextWriter writer, string name, string prefix, string suffix, params Tuple<string, object, bool>[] values)
+		{
+			if (values.Length == 0)
+			{
+				writer.Write(prefix);
+				writer.Write(suffix);
+				return;
+            }
+
+			bool first = true;
+			bool wroteSomething = false;
+
+            foreach (var value in values)
+			{
+				string keyString = value.Item1;
+				object suffixVal = value.Item2;
+				bool literal = value.Item3;
+
+				if (suffixVal != null)
+				{
+					string stringValue;
+					// A true value writes the attribute's own name as its value; a false value
+					// skips that part entirely.
+					if (suffixVal is bool?  && ((bool?)suffixVal) == true)
+					{
+						stringValue = name;
+					}
+					else if (suffixVal is bool? && ((bool?)suffixVal) == false)
+					{
+						continue;
+					}
+					else
+					{
+						stringValue = suffixVal as string;
+					}
+
+					if (first)
+					{
+						writer.Write(prefix);
+						first = false;
+					}
+					else
+					{
+						writer.Write(keyString);
+					}
+
+					if (literal)
+					{
+						writer.Write(stringValue ?? suffixVal);
+					}
+					else
+					{
+						WriteTo(writer, stringValue ?? suffixVal);
+					}
+					wroteSomething = true;
+				}
+			}
+			// If every part was null or false, neither prefix nor suffix is written and the
+			// attribute is left out.
+			if (wroteSomething)
+			{
+				writer.Write(suffix);
+			}
+		}
+		
+	}
+}
