@@ -9,7 +9,6 @@ using Android.Runtime;
 using Android.Webkit;
 using Android.Widget;
 using Android.Views;
-using CalendarAndroid.Classes;
 
 namespace CalendarAndroid.Activities
 {

@@ -23,7 +23,7 @@ namespace CalendarAndroid.Activities
 			Xamarin.Facebook.FacebookSdk.SdkInitialize(this.ApplicationContext);
 		
 			SetContentView (Resource.Layout.Main);
-			WebView webview = FindViewById<WebView> (Resource.Id.webView1);
+			WebView webview = FindViewById<WebView> (Resource.Id.webView);
 			webview.Settings.JavaScriptEnabled = true;
 			webview.SetWebViewClient (new HybridWebViewClient ());
 

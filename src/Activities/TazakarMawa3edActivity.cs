@@ -21,7 +21,7 @@ namespace CalendarAndroid.Activities
 			base.OnCreate(bundle);
 
 			SetContentView(Resource.Layout.Main);
-			WebView webview = FindViewById<WebView>(Resource.Id.webView1);
+			WebView webview = FindViewById<WebView>(Resource.Id.webView);
 			webview.Settings.JavaScriptEnabled = true;
 			webview.SetWebViewClient (new HybridWebViewClient ());
 

@@ -5,10 +5,9 @@ namespace CalendarAndroid.Models
     /// <summary>
     /// View model passed to the generated HTML views; only the fields a page needs are set.
     /// </summary>
-    public class Model
+    public partial class Model
     {
         public string Id { get; set; }
-        public string Lang { get; set; }
         public string Name { get; set; }
         public string Text { get; set; }
 

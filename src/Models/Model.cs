@@ -1,6 +1,6 @@
 namespace CalendarAndroid.Models
 {
-    public class Model
+    public partial class Model
     {
         /// <summary>
         /// Value "ar" selects Arabic text, Ar/ styles and RTL layout; anything else renders

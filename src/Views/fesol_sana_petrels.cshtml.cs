@@ -5,7 +5,7 @@ namespace CalendarAndroid.Views
     using System.Dynamic;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.7.10.22")]
-    public class fesol_sana_petrels : fesol_sana_petrelsBase
+    public class fesol_sana_petrels : ahdath_falakia_monthesBase
     {
 #line hidden
         public CalendarAndroid.Models.Model Model {

@@ -8,7 +8,7 @@ namespace CalendarAndroid.Views
     using Android.OS;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.7.10.22")]
-    public class index_inner : index_innerBase
+    public class index_inner : ahdath_falakia_monthesBase
     {
         public CalendarAndroid.Models.Model Model { get; set; }
 

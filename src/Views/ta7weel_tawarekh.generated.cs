@@ -9,7 +9,7 @@ namespace CalendarAndroid.Views
     /// Class representing a Razor template.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.7.10.22")]
-    public class ta7weel_tawarekh : ta7weel_tawarekhBase
+    public class ta7weel_tawarekh : ahdath_falakia_monthesBase
     {
 #line hidden
         public CalendarAndroid.Models.Model Model {get; set;}

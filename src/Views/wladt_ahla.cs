@@ -4,7 +4,7 @@ using CalendarAndroid.Models;
 namespace CalendarAndroid.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.7.10.22")]
-    public class wladt_ahla : wladt_ahlaBase
+    public class wladt_ahla : ahdath_falakia_monthesBase
     {
         public Model Model { get; set; }
 
