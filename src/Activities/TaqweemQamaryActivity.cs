@@ -44,7 +44,7 @@ namespace CalendarAndroid.Activities
         public class HybridWebViewClient : WebViewClient
         {
             /// <summary>
-            /// Kept as a Gregorian DateTime. Paging below moves by Gregorian months, and the Hijri
+            /// Kept as a Gregorian DateTime. Paging below moves by Um al-Qura months, and the Hijri
             /// month is then read from the result.
             /// </summary>
             public DateTime date = DateTime.Now;
@@ -84,15 +84,15 @@ namespace CalendarAndroid.Activities
                 }
                 else if (method == "Right_Left_Cal_qamar")
                 {
-                    // Adding a Gregorian month usually lands in the next Hijri month. Because
-                    // Hijri months are shorter, near the end of a month it can skip one.
+                    // Months are added in the Um al-Qura calendar, so each step lands in the next
+                    // or previous Hijri month.
                     if (parsedString == "right")
                     {
-                        date = date.AddMonths(1);
+                        date = new UmAlQuraCalendar().AddMonths(date, 1);
                     }
                     else if (parsedString == "left")
                     {
-                        date = date.AddMonths(-1);
+                        date = new UmAlQuraCalendar().AddMonths(date, -1);
                     }
                     else if (parsedString != "right" && parsedString != "left" && parsedString != "now")
                     {

@@ -96,14 +96,13 @@ namespace CalendarAndroid.Activities
                         PersianCalendar PersianCal = new PersianCalendar();
                         if (method2 == "right")
                         {
-                            // Months are added on the Gregorian DateTime, then read back through
-                            // PersianCalendar; the day of month can shift the Persian month at a
-                            // boundary.
-                            date = date.AddMonths(+1);
+                            // Months are added in the Persian calendar, so each step lands in
+                            // the next or previous Persian month.
+                            date = PersianCal.AddMonths(date, +1);
                         }
                         else if (method2 == "left")
                         {
-                            date = date.AddMonths(-1);
+                            date = PersianCal.AddMonths(date, -1);
                         }
                         else if (method2 != "right" && method2 != "left"&& method2 != "now")
                         {

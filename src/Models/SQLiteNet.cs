@@ -256,6 +256,7 @@ namespace CalendarAndroid.Models
     /// <summary>
     /// Stored in AlertTable; only rows with IsActive set are listed by Alerts().
     /// </summary>
+    [Table("AlertTable")]
     public class Alert
     {
         [PrimaryKey, AutoIncrement]

@@ -96,6 +96,8 @@ namespace CalendarAndroid.Models.GCM
             model.Message = message;
             model.Method = method;
             model.Lang = lang;
+            SQLiteNet.AddNotification(model);
+            SendNotification();
         }
 
         void SendNotification()
