@@ -13,6 +13,8 @@ static class Program
 {
     static void Main()
     {
+        // the app's personal folder, where it keeps db_sqlnet.db, exists on a device
+        Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create);
         Device.Launch(typeof(MainActivity));
         Show();
         string line;

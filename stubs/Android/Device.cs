@@ -64,7 +64,7 @@ namespace StandIn
             ShareDialog.Shown.Clear();
         }
 
-        internal static void StartActivity(Intent intent)
+        public static void StartActivity(Intent intent)
         {
             if (intent.Component == null)
             {
