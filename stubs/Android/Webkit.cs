@@ -52,6 +52,7 @@ namespace Android.Webkit
         public WebView(Context context) : base(context) { }
 
         public WebSettings Settings { get; } = new WebSettings();
+        public WebViewClient WebViewClient => client;
         public string BaseUrl { get; private set; }
         /// <summary>The page shown, as loaded; null once the WebView navigated to a URL.</summary>
         public string Data { get; private set; }
