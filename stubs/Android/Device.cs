@@ -33,10 +33,10 @@ namespace StandIn
         public static void Launch(Type activity) => Application.Instance.StartActivity(new Intent(Application.Instance, activity));
 
         /// <summary>A tap on a link in the foreground screen's WebView.</summary>
-        public static void Tap(string url) => ForegroundWebView.Tap(url);
+        public static void Tap(string url) => ForegroundWebView?.Tap(url);
 
         /// <summary>The Back key on the foreground screen.</summary>
-        public static void Back() => Foreground.OnKeyDown(Keycode.Back, new KeyEvent(KeyEventActions.Down, Keycode.Back));
+        public static void Back() => Foreground?.OnKeyDown(Keycode.Back, new KeyEvent(KeyEventActions.Down, Keycode.Back));
 
         /// <summary>A tap on the newest notification.</summary>
         public static void TapNotification() => Notifications.TapNewest();
