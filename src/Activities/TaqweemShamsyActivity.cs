@@ -124,11 +124,13 @@ namespace CalendarAndroid.Activities
                         // helper turns its English DayOfWeek name into the column offset the
                         // script expects.
                         int DayOfWeek = Helper.DayOfWeek(PersianCal.GetDayOfWeek(FirstDateOfCurrentMonth).ToString());
+                        // The shown month's length, so the page fills only the days it has.
+                        int LastDayOfMonth = PersianCal.GetDaysInMonth(PersianCal.GetYear(date), PersianCal.GetMonth(date));
 
                         // Values are put inside single-quoted JavaScript literals, so a month name
                         // containing a quote would break the call.
-                        string code = string.Format("Calendar('{0}','{1}','{2}','{3}','{4}');",
-                                                      Year, MonthName, Month, DayOfWeek, CurrentDate);
+                        string code = string.Format("Calendar('{0}','{1}','{2}','{3}','{4}','{5}');",
+                                                      Year, MonthName, Month, DayOfWeek, CurrentDate, LastDayOfMonth);
                         webView.LoadUrl("javascript:" + code);
 
                         return true;

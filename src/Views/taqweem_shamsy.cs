@@ -62,10 +62,10 @@ namespace CalendarAndroid.Views
                 "            });\r\n" +
                 "        });\r\n" +
                 "        //----------------------------------------------------------------------------------------------\r\n" +
-                "        function Calendar(Year, MonthName, MonthNum, FirstDayOfMonth, today) {\r\n" +
+                "        function Calendar(Year, MonthName, MonthNum, FirstDayOfMonth, today, LastDayOfMonth) {\r\n" +
                 "            document.getElementById(\"month_year\").textContent = MonthName + \" \" + Year;\r\n" +
                 "            var td = document.getElementsByTagName(\"td\");\r\n" +
-                "            for (var i = 0; i < 31; i++) {\r\n" +
+                "            for (var i = 0; i < parseInt(LastDayOfMonth) ; i++) {\r\n" +
                 "                td[i + parseInt(FirstDayOfMonth)].firstElementChild.textContent = i + 1;\r\n" +
                 "                var ev = (i + 1) + \"-\" + MonthNum + \"-\" + Year;\r\n" +
                 "                // add \"currents\" class for current day\r\n" +

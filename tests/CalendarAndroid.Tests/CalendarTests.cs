@@ -111,8 +111,13 @@ namespace CalendarAndroid.Tests
 
             Device.Tap("hybrid:Right_Left_Cal_shams?right");
             Assert.Equal(new[] { year.ToString(), "Pisces", "12" }, Arguments(App.LastScript)[..3]);
+            Assert.Equal(persian.GetDaysInMonth(year, 12).ToString(), Arguments(App.LastScript)[5]);
             Device.Tap("hybrid:Right_Left_Cal_shams?right");
             Assert.Equal(new[] { (year + 1).ToString(), "Aries", "01" }, Arguments(App.LastScript)[..3]);
+
+            Device.Tap("hybrid:Right_Left_Cal_shams?7");
+            Assert.Equal(new[] { year.ToString(), "Libra", "07" }, Arguments(App.LastScript)[..3]);
+            Assert.Equal("30", Arguments(App.LastScript)[5]);
         }
 
         [Fact]
