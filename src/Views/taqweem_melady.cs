@@ -501,6 +501,15 @@ WriteLiteral("</th>\r\n                                        </tr>\r\n        
 "i>\r\n                                            </td>\r\n                       " +
 "                     <td>\r\n                                                <i></" +
 "i>\r\n                                            </td>\r\n                       " +
+"                 </tr>\r\n                                        <tr>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                                            <td>\r\n                                                <i></i>\r\n                                            </td>\r\n" +
+"                       " +
 "                 </tr>\r\n                                        <tr>\r\n                   " +
 "                         <td>\r\n                                                <i></i>\r\n                " +
 "                            </td>\r\n                                            <td>\r\n           " +

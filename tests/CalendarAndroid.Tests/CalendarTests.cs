@@ -43,6 +43,14 @@ namespace CalendarAndroid.Tests
             var march = Arguments(App.LastScript);
             Assert.Equal(new[] { now.Year.ToString(), "March", "03", SaturdayFirst(new DateTime(now.Year, 3, 1).DayOfWeek).ToString() }, march[..4]);
             Assert.Equal("31", march[5]);
+
+            int cells = Regex.Matches(App.Page, @"<td>\s*<i></i>\s*</td>").Count;
+            for (int month = 1; month <= 12; month++)
+            {
+                Device.Tap("hybrid:Right_Left_Cal_melady?" + month);
+                var args = Arguments(App.LastScript);
+                Assert.True(cells >= int.Parse(args[3]) + int.Parse(args[5]), $"month {month}: {cells} cells");
+            }
         }
 
         [Fact]
