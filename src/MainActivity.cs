@@ -76,9 +76,9 @@ namespace CalendarAndroid
                     // Returning false lets the web view load ordinary URLs itself.
                     return false;
                 }
-                // Only the text between the first and second '?' reaches split[1], so
-                // "hybrid:Link?a?b" yields "a" and drops "b".
-                string[] split = url.Substring(prefix.Length).Split(new char[] { '?' });
+                // Only the first '?' splits, so split[1] holds the rest whole:
+                // "hybrid:Link?a?b" yields "a?b".
+                string[] split = url.Substring(prefix.Length).Split(new char[] { '?' }, 2);
                 string functionName = split[0];
                 System.Collections.Specialized.NameValueCollection args = new System.Collections.Specialized.NameValueCollection();
 

@@ -69,9 +69,9 @@ namespace CalendarAndroid.Activities
                     return false;
                 }
 
-                // Only the first "?" separates name from arguments; any later "?" is dropped by
-                // the split.
-                var str = url.Substring(prefix.Length).Split('?');
+                // Only the first "?" separates name from arguments; any later "?" stays in the
+                // arguments.
+                var str = url.Substring(prefix.Length).Split(new[] { '?' }, 2);
                 var function = str[0];
                 var query = new NameValueCollection();
                 var text = "";

@@ -67,8 +67,8 @@ namespace CalendarAndroid.Activities
                     return false;
                 }
 
-                // Only the first "?" separates name from arguments; any later "?" is dropped.
-                var str = url.Substring(prefix.Length).Split('?');
+                // Only the first "?" separates name from arguments; any later "?" stays in them.
+                var str = url.Substring(prefix.Length).Split(new[] { '?' }, 2);
                 var function = str[0];
                 var query = new NameValueCollection();
                 var text = "";

@@ -63,9 +63,9 @@ namespace CalendarAndroid.Activities
                     return false;
 
                 // Only the first '?' matters. "hybrid:fesol_sana_petrels?seasonId=2&seasonName=x"
-                // gives baseUrl "fesol_sana_petrels" and query "seasonId=2&seasonName=x"; any text
-                // after a second '?' is dropped.
-                var path = url.Substring(scheme.Length).Split('?');
+                // gives baseUrl "fesol_sana_petrels" and query "seasonId=2&seasonName=x"; a second
+                // '?' stays in the query.
+                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
                 var baseUrl = path[0];
                 NameValueCollection segments = new NameValueCollection();
                 var queryString = "";

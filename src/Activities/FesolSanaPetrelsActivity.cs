@@ -63,9 +63,9 @@ namespace CalendarAndroid.Activities
                 if (!url.StartsWith(scheme))
                     return false;
 
-                // Only text before the first '?' is the route, and only the second piece is parsed
-                // as the query; anything after a second '?' is lost.
-                var path = url.Substring(scheme.Length).Split('?');
+                // Only text before the first '?' is the route, and the rest, a second '?' included,
+                // is parsed as the query.
+                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
                 var baseUrl = path[0];
                 NameValueCollection segments = new NameValueCollection();
                 var queryString = "";

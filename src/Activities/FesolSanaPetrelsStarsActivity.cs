@@ -68,7 +68,7 @@ namespace CalendarAndroid.Activities
                 // The split happens only at '?', so
                 // "hybrid:fesol_sana_petrels?seasonId=3&seasonName=y" gives the route and then its
                 // query string.
-                var path = url.Substring(scheme.Length).Split('?');
+                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
                 var baseUrl = path[0];
                 NameValueCollection segments = new NameValueCollection();
                 var queryString = "";

@@ -82,9 +82,8 @@ namespace CalendarAndroid.Activities
                 if (!url.StartsWith(scheme))
                     return false;
 
-                // The route is the text before the first '?', and the rest up to any second '?' is
-                // the query.
-                var path = url.Substring(scheme.Length).Split('?');
+                // The route is the text before the first '?', and the rest is the query.
+                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
                 var baseUrl = path[0];
                 NameValueCollection segments = new NameValueCollection();
                 var queryString = "";

@@ -62,9 +62,9 @@ namespace CalendarAndroid.Activities
                 {
                     return false;
                 }
-                // Only the first '?' separates the method from its query. A second '?' goes into a
-                // third element, and that element is ignored.
-                string[] resources = url.Substring(protocol.Length).Split('?');
+                // Only the first '?' separates the method from its query. A second '?' stays in the
+                // query.
+                string[] resources = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
                 string method = resources[0].ToString();
                 if (resources.Length > 1)
                 {

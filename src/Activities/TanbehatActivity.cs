@@ -69,7 +69,7 @@ namespace CalendarAndroid.Activities
                     return false;
 
                 // The route is the text before the first '?'; the query follows it.
-                var path = url.Substring(scheme.Length).Split('?');
+                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
                 var baseUrl = path[0];
                 NameValueCollection segments = new NameValueCollection();
                 var queryString = "";

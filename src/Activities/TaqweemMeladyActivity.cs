@@ -61,7 +61,7 @@ namespace CalendarAndroid.Activities
                 {
                     return false;
                 }
-                string[] resources = url.Substring(protocol.Length).Split('?');
+                string[] resources = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
                 string method = resources[0].ToString();
                 if (resources.Length > 1)
                 {

@@ -59,8 +59,8 @@ namespace CalendarAndroid.Activities
 				string hybridString = "hybrid:";
 				if (url.StartsWith (hybridString)) {
 					// A link looks like "hybrid:method?query". Everything after the first '?' is
-					// kept raw in method2 and also parsed into list; a later '?' is cut off.
-					string[] pocets = url.Substring (hybridString.Length).Split ('?');
+					// kept raw in method2 and also parsed into list; a later '?' stays in it.
+					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
 					string method = pocets [0];
 					NameValueCollection list = new NameValueCollection ();
 					string method2 = "";

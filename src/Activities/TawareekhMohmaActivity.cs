@@ -48,7 +48,7 @@ namespace CalendarAndroid.Activities
 				if (url.StartsWith (hybridString)) {
 					// The text after "hybrid:" is split at '?': the method name comes first, and
 					// the raw query follows.
-					string[] pocets = url.Substring (hybridString.Length).Split ('?');
+					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
 					string method = pocets [0];
 					NameValueCollection list = new NameValueCollection ();
 					string method2 = "";

@@ -45,7 +45,7 @@ namespace CalendarAndroid.Activities
 				if (url.StartsWith (hybridString)) {
 					// After "hybrid:", the part before '?' picks the target page, and the raw
 					// remainder is kept in method2.
-					string[] pocets = url.Substring (hybridString.Length).Split ('?');
+					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
 					string method = pocets [0];
 					NameValueCollection list = new NameValueCollection ();
 					string method2 = "";

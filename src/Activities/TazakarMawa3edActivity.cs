@@ -50,7 +50,7 @@ namespace CalendarAndroid.Activities
 				string hybridString = "hybrid:";
 				if (url.StartsWith (hybridString)) {
 					// The method name comes before '?', and the raw query is kept in method2.
-					string[] pocets = url.Substring (hybridString.Length).Split ('?');
+					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
 					string method = pocets [0];
 					NameValueCollection list = new NameValueCollection ();
 					string method2 = "";

@@ -82,9 +82,9 @@ namespace CalendarAndroid.Activities
 				if (!url.StartsWith (call)) {
 					return false;
 				}
-				// Split('?') breaks on every '?', so split[1] only holds the text up to a second
-				// '?'. For "hybrid:Link?a?b", id is "a".
-				string[] split = url.Substring (call.Length).Split('?');
+				// Only the first '?' splits, so split[1] holds the rest whole. For
+				// "hybrid:Link?a?b", id is "a?b".
+				string[] split = url.Substring (call.Length).Split(new[] { '?' }, 2);
 				string task = split [0];
 				NameValueCollection queryString = new NameValueCollection();
 				string id = "";

@@ -66,8 +66,8 @@ namespace CalendarAndroid.Activities
 				if (!url.StartsWith (call)) {
 					return false;
 				}
-				// Only the text between the first and second '?' reaches id and the query parser.
-				string[] split = url.Substring (call.Length).Split('?');
+				// All the text after the first '?' reaches id and the query parser.
+				string[] split = url.Substring (call.Length).Split(new[] { '?' }, 2);
 				string task = split [0];
 				NameValueCollection queryString = new NameValueCollection();
 				string id = "";

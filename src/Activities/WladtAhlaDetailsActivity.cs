@@ -67,8 +67,8 @@ namespace CalendarAndroid.Activities
 				if (!url.StartsWith (call)) {
 					return false;
 				}
-				// A second '?' in the URL truncates both id and the parsed query.
-				string[] split = url.Substring (call.Length).Split('?');
+				// A second '?' in the URL stays in both id and the parsed query.
+				string[] split = url.Substring (call.Length).Split(new[] { '?' }, 2);
 				string task = split [0];
 				NameValueCollection queryString = new NameValueCollection();
 				string id = "";

@@ -96,6 +96,10 @@ namespace CalendarAndroid.Tests
             Assert.Equal(Intent.ActionView, sent.Action);
             Assert.Equal("http://www.webmaker.example/", sent.Data.ToString());
             Assert.Null(sent.Component);
+
+            Device.Tap("hybrid:index_inner?ar");
+            Device.Tap("hybrid:Link?http://www.webmaker.example/find?q=1&lang=ar");
+            Assert.Equal("http://www.webmaker.example/find?q=1&lang=ar", Device.SentIntents[1].Data.ToString());
         }
 
         [Fact]
