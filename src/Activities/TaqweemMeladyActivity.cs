@@ -90,6 +90,10 @@ namespace CalendarAndroid.Activities
                     {
                         date = date.AddMonths(-1);
                     }
+                    else if (parsedString == "now")
+                    {
+                        date = DateTime.Now;
+                    }
                     else if (parsedString != "right" && parsedString != "left" && parsedString != "now")
                     {
                         // A string that does not parse throws, and no catch handles it here.

@@ -94,6 +94,10 @@ namespace CalendarAndroid.Activities
                     {
                         date = new UmAlQuraCalendar().AddMonths(date, -1);
                     }
+                    else if (parsedString == "now")
+                    {
+                        date = DateTime.Now;
+                    }
                     else if (parsedString != "right" && parsedString != "left" && parsedString != "now")
                     {
                         // The text is expected as "month/year" in Hijri. Prefixing "1/" and

@@ -104,6 +104,10 @@ namespace CalendarAndroid.Activities
                         {
                             date = PersianCal.AddMonths(date, -1);
                         }
+                        else if (method2 == "now")
+                        {
+                            date = DateTime.Now;
+                        }
                         else if (method2 != "right" && method2 != "left"&& method2 != "now")
                         {
                             date = DateTime.Now;

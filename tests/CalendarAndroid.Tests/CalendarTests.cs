@@ -18,7 +18,7 @@ namespace CalendarAndroid.Tests
         public void GregorianNowAnswersThisMonth()
         {
             DateTime now = DateTime.Now;
-            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_melady", "hybrid:Right_Left_Cal_melady?now");
+            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_melady", "hybrid:Right_Left_Cal_melady?left", "hybrid:Right_Left_Cal_melady?now");
 
             Assert.Equal(new[]
             {
@@ -58,7 +58,7 @@ namespace CalendarAndroid.Tests
         {
             var hijri = new UmAlQuraCalendar();
             DateTime now = DateTime.Now;
-            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_qamary", "hybrid:Right_Left_Cal_qamar?now");
+            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_qamary", "hybrid:Right_Left_Cal_qamar?left", "hybrid:Right_Left_Cal_qamar?now");
 
             var args = Arguments(App.LastScript);
             Assert.Equal(5, args.Length);
@@ -101,7 +101,7 @@ namespace CalendarAndroid.Tests
         {
             var persian = new PersianCalendar();
             DateTime now = DateTime.Now;
-            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_shamsy", "hybrid:Right_Left_Cal_shams?now");
+            App.Open("hybrid:index_inner?ar", "hybrid:taqweem_shamsy", "hybrid:Right_Left_Cal_shams?left", "hybrid:Right_Left_Cal_shams?now");
 
             Assert.Equal(new[] { persian.GetYear(now).ToString(), persian.GetMonth(now).ToString("00") },
                 new[] { Arguments(App.LastScript)[0], Arguments(App.LastScript)[2] });
