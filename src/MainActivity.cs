@@ -14,10 +14,10 @@ namespace CalendarAndroid
     using CalendarAndroid.Models;
 
     /// <summary>
-    /// Handling orientation and keyboard changes here keeps rotation from recreating the activity
-    /// and reloading the page.
+    /// Handling orientation, screen size and keyboard changes here keeps rotation from recreating
+    /// the activity and reloading the page.
     /// </summary>
-    [Activity(Label = "التقويم الشامل", MainLauncher = true , Icon = "@drawable/Icon" , Theme ="@style/Theme.NoTitle.Fullscreen",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden)]
+    [Activity(Label = "التقويم الشامل", MainLauncher = true , Icon = "@drawable/Icon" , Theme ="@style/Theme.NoTitle.Fullscreen",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class MainActivity : Activity
     {     
         WebView webView;

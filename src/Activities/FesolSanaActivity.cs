@@ -16,10 +16,10 @@ using Android.Views;
 namespace CalendarAndroid.Activities
 {
     /// <summary>
-    /// KeyboardHidden and Orientation changes do not recreate the activity, so the page is not
-    /// rebuilt on rotation.
+    /// KeyboardHidden, Orientation and ScreenSize changes do not recreate the activity, so the page
+    /// is not rebuilt on rotation.
     /// </summary>
-    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation)]
+    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     internal class FesolSanaActivity : Activity
     {
         /// <summary>

@@ -14,10 +14,10 @@ using System.Web;
 namespace CalendarAndroid.Activities
 {
 	/// <summary>
-	/// ConfigChanges lists orientation and keyboard changes, so rotating the device does not
-	/// recreate the activity; the WebView and the client's month state survive a turn.
+	/// ConfigChanges lists orientation, screen size and keyboard changes, so rotating the device
+	/// does not recreate the activity; the WebView and the client's month state survive a turn.
 	/// </summary>
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden)]
+	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
 	internal class TaqweemShamsyActivity : Activity
 	{
 		protected override void OnCreate(Bundle bundle)
