@@ -133,7 +133,7 @@ namespace CalendarAndroid
             var pintent = PendingIntent.GetBroadcast(this, 0, intent, 0);  
             long firstMillis = 2;
             AlarmManager alarm = (AlarmManager)GetSystemService(Context.AlarmService);
-            alarm.SetRepeating(AlarmType.RtcWakeup, DateTime.Now.Millisecond, 30 * 1000, pintent);
+            alarm.SetRepeating(AlarmType.RtcWakeup, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), 30 * 1000, pintent);
         }
         public bool IsPlayServicesAvailable()
         {
