@@ -256,7 +256,7 @@ WriteLiteral("></script>\r\n\r\n    <script>\r\n        var data_array;\r\n     
 "       success: function (response, $Id) {\r\n                    //do something with re" +
 "sponse\r\n                    document.getElementById(\'YearMenu\').textContent += respon" +
 "se;\r\n                }\r\n            });\r\n\r\n        });\r\n\r\n        function Share(meth" +
-"od) {\r\n            var e = event.target.getAttribute(\"id\");\r\n            var form =" +
+"od) {\r\n            var e = event.currentTarget.lastElementChild.getAttribute(\"id\");\r\n            var form =" +
 " document.forms[0];\r\n            form.action = \"hybrid:\" + method + \"?\";\r\n          " +
 "  form.text.value = data_array[+e].Details;\r\n            form.submit();\r\n        }\r\n" +
 "    </script>\r\n</head>\r\n\r\n<body");
