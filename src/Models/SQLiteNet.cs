@@ -20,7 +20,7 @@ namespace CalendarAndroid.Models
         static string pathToDatabase = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Personal), "db_sqlnet.db");
         /// <summary>
         /// Opened once, on first use of the class; the false argument keeps DateTime values stored
-        /// as ticks rather than text.
+        /// as text rather than ticks.
         /// </summary>
         static SQLiteConnection db = new SQLiteConnection(pathToDatabase, false);
 
