@@ -17,7 +17,7 @@ namespace CalendarAndroid
     /// Handling orientation, screen size and keyboard changes here keeps rotation from recreating
     /// the activity and reloading the page.
     /// </summary>
-    [Activity(Label = "التقويم الشامل", MainLauncher = true , Icon = "@drawable/Icon" , Theme ="@style/Theme.NoTitle.Fullscreen",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.ScreenSize)]
+    [Activity(Label = "التقويم الشامل", MainLauncher = true , Icon = "@drawable/Icon" , Theme ="@android:style/Theme.NoTitleBar.Fullscreen",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class MainActivity : Activity
     {     
         WebView webView;

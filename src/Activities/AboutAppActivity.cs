@@ -16,7 +16,7 @@ namespace CalendarAndroid.Activities
     /// Handling orientation and screen-size changes itself keeps the activity, and its loaded page,
     /// from being recreated on rotation.
     /// </summary>
-    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize, Theme = "@style/Theme.NoTitle.Fullscreen")]
+    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize, Theme = "@android:style/Theme.NoTitleBar.Fullscreen")]
     class AboutAppActivity : Activity
     {
         /// <summary>

@@ -24,7 +24,7 @@ namespace CalendarAndroid.Activities
     /// Handling orientation and screen-size changes itself keeps the page from reloading on
     /// rotation.
     /// </summary>
-    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize, Theme = "@style/Theme.NoTitle.Fullscreen")]
+    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize, Theme = "@android:style/Theme.NoTitleBar.Fullscreen")]
     class AhdathFalakiaMonthesActivity : Activity
     {
         /// <summary>

@@ -18,7 +18,7 @@ namespace CalendarAndroid.Activities
     /// ConfigurationChanges covers orientation and screen size, so rotating the device does not
     /// recreate the activity or reload the page, and form input in the WebView survives a rotation.
     /// </summary>
-    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+    [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     class Ta7weelTawarekhActivity : Activity
     {
         /// <summary>

@@ -19,7 +19,7 @@ namespace CalendarAndroid.Activities
     /// KeyboardHidden, Orientation and ScreenSize changes do not recreate the activity, so the page
     /// is not rebuilt on rotation.
     /// </summary>
-    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+    [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     internal class TanbehatActivity : Activity
     {
         /// <summary>

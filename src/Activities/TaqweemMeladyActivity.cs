@@ -17,7 +17,7 @@ namespace CalendarAndroid.Activities
     /// Rotation does not recreate the activity, so the month shown on the calendar is not reset to
     /// the current one.
     /// </summary>
-    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+    [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     class TaqweemMeladyActivity : Activity
     {
         /// <summary>

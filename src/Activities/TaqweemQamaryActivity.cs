@@ -17,7 +17,7 @@ namespace CalendarAndroid.Activities
     /// Because rotation does not recreate the activity, the displayed Hijri month survives a screen
     /// rotation.
     /// </summary>
-    [Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+    [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     class TaqweemQamaryActivity : Activity
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace CalendarAndroid.Activities
 	/// ConfigChanges lists orientation, screen size and keyboard changes, so rotating the device
 	/// does not recreate the activity; the WebView and the client's month state survive a turn.
 	/// </summary>
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
+	[Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
 	internal class TaqweemShamsyActivity : Activity
 	{
 		protected override void OnCreate(Bundle bundle)

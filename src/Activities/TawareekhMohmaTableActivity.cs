@@ -12,7 +12,7 @@ using System.Web;
 
 namespace CalendarAndroid.Activities
 {
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
+	[Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
 	internal class TawareekhMohmaTableActivity : Activity
 	{
 		protected override void OnCreate(Bundle bundle)

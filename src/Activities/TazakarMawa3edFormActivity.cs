@@ -33,7 +33,7 @@ namespace CalendarAndroid.Activities
 	/// Handling orientation and screen size here keeps the activity alive on rotation, so OnCreate
 	/// does not run again and the page is not rebuilt.
 	/// </summary>
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+	[Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
 	class TazakarMawa3edFormActivity : Activity
 	{
 		/// <summary>

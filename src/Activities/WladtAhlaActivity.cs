@@ -29,7 +29,7 @@ namespace CalendarAndroid.Activities
 	/// <summary>
 	/// Rotation does not recreate this activity, so the generated page stays as loaded.
 	/// </summary>
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+	[Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
 	class WladtAhlaActivity : Activity
 	{
 		/// <summary>

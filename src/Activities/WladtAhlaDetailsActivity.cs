@@ -26,7 +26,7 @@ using Xamarin.Facebook.Share.Widget;
 
 namespace CalendarAndroid.Activities
 {
-	[Activity(Theme = "@style/Theme.NoTitle.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+	[Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
 	class WladtAhlaDetailsActivity : Activity
 	{
 		/// <summary>

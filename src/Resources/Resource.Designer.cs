@@ -46,11 +46,11 @@ namespace CalendarAndroid
 		public partial class Id
 		{
 			
-			// aapt resource value: 0x7f050000
-			public const int webView = 2131034112;
+			// aapt resource value: 0x7f040000
+			public const int webView = 2130968576;
 			
-			// aapt resource value: 0x7f050001
-			public const int webpage = 2131034113;
+			// aapt resource value: 0x7f040001
+			public const int webpage = 2130968577;
 			
 			private Id()
 			{
@@ -70,17 +70,6 @@ namespace CalendarAndroid
 			public const int webview = 2130903042;
 			
 			private Layout()
-			{
-			}
-		}
-		
-		public partial class Style
-		{
-			
-			// aapt resource value: 0x7f040000
-			public const int Theme_NoTitle_Fullscreen = 2130968576;
-			
-			private Style()
 			{
 			}
 		}
