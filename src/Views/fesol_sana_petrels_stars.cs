@@ -39,7 +39,7 @@ WriteLiteral(" content=\"width=device-width, initial-scale=1.0, minimum-scale=1.
 WriteLiteral(" />\r\n    <title>index.html</title>\r\n");
 
             
-            #line 11 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 11 "..\..\Views\fesol_sana_petrels_stars.cshtml"
       
     if (Model.Lang == "ar"){
             
@@ -132,7 +132,7 @@ WriteLiteral(" media=\"all\"");
 WriteLiteral(" />\r\n");
 
             
-            #line 28 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 28 "..\..\Views\fesol_sana_petrels_stars.cshtml"
     }else{
             
             #line default
@@ -224,7 +224,7 @@ WriteLiteral(" media=\"all\"");
 WriteLiteral(" />\r\n");
 
             
-            #line 42 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 42 "..\..\Views\fesol_sana_petrels_stars.cshtml"
     }
             
             #line default
@@ -334,7 +334,7 @@ WriteLiteral(" class=\"in_pop_up\"");
 WriteLiteral(">\r\n                        <h2>");
 
             
-            #line 151 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 151 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                        Write(Model.Lang == "ar" ? "تفاصيل الملاحظه" : "Details of the note");
 
             
@@ -376,7 +376,7 @@ WriteLiteral(" class=\"sana\"");
 WriteLiteral("><span>");
 
             
-            #line 172 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 172 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "فصول السنة والأنواء (" + Model.Name + ")" : "Season (" + Model.Name + ")");
 
             
@@ -447,7 +447,7 @@ WriteLiteral(" id=\"Duration\"");
 WriteLiteral("></span><i>");
 
             
-            #line 233 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 233 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                                         Write(Model.Lang == "ar" ? "يوماً" : "Day");
 
             
@@ -466,7 +466,7 @@ WriteLiteral(">\r\n                                                    <li>\r\n 
 "                                  <div>");
 
             
-            #line 237 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 237 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                                            Write(Model.Lang == "ar" ? "النجم" : "Star or Horoscope");
 
             
@@ -475,7 +475,7 @@ WriteLiteral(">\r\n                                                    <li>\r\n 
 WriteLiteral("</div>\r\n                                                        <div>");
 
             
-            #line 238 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 238 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                                          Write(Model.Lang == "ar" ? "بداية طلوعها" : "The beginning of sunrise");
 
             
@@ -484,7 +484,7 @@ WriteLiteral("</div>\r\n                                                        
 WriteLiteral("</div>\r\n                                                        <div>");
 
             
-            #line 239 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 239 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                                          Write(Model.Lang == "ar" ? "ملاحظات" : "Notes");
 
             
@@ -509,7 +509,7 @@ WriteLiteral(">\r\n");
 WriteLiteral("                                                                    ");
 
             
-            #line 245 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 245 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                                     Write(Model.Lang == "ar" ? "تفاصيل الملاحظة" : "Details of the note");
 
             
@@ -578,7 +578,7 @@ WriteLiteral(" src=\"img/taq.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 294 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 294 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "التقويم الميلادى" : "Gregorian calendar");
 
             
@@ -596,7 +596,7 @@ WriteLiteral(" src=\"img/taq2.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 300 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 300 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "التقويم الهجري القمري" : "Lunar Hijri calendar");
 
             
@@ -614,7 +614,7 @@ WriteLiteral(" src=\"img/taq3.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 306 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 306 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "التقويم الهجري الشمسي" : "Solar Hijri calendar");
 
             
@@ -632,7 +632,7 @@ WriteLiteral(" src=\"img/taq4.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 312 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 312 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "ولادة الأهلة" : "Crescents’ birth");
 
             
@@ -654,7 +654,7 @@ WriteLiteral(" id=\"YearMenu\"");
 WriteLiteral(">");
 
             
-            #line 318 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 318 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                                    Write(Model.Lang == "ar" ? "الأحداث الفلكية لعام " : "Astronomical events for ");
 
             
@@ -672,7 +672,7 @@ WriteLiteral(" src=\"img/taq6.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 324 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 324 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "تحويل التواريخ" : "Date converter");
 
             
@@ -690,7 +690,7 @@ WriteLiteral(" src=\"img/taq7.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 330 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 330 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "تذكير المواعيد" : "Dates reminder");
 
             
@@ -708,7 +708,7 @@ WriteLiteral(" src=\"img/taq8.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 336 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 336 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "تواريخ مهمة" : "Important dates");
 
             
@@ -728,7 +728,7 @@ WriteLiteral(" src=\"img/taq9.png\"");
 WriteLiteral(">\r\n                                <h2>");
 
             
-            #line 342 "..\..\Views\fesol_sana_petrels_stars.html"
+            #line 342 "..\..\Views\fesol_sana_petrels_stars.cshtml"
                                Write(Model.Lang == "ar" ? "فصول السنة والأنواء" : "Seasons and year");
 
             
