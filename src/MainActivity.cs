@@ -131,7 +131,6 @@ namespace CalendarAndroid
             // The same intent with request code 0 gives the same PendingIntent on every launch, so
             // AlarmManager replaces the earlier repeating alarm instead of adding another.
             var pintent = PendingIntent.GetBroadcast(this, 0, intent, 0);  
-            long firstMillis = 2;
             AlarmManager alarm = (AlarmManager)GetSystemService(Context.AlarmService);
             alarm.SetRepeating(AlarmType.RtcWakeup, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), 30 * 1000, pintent);
         }

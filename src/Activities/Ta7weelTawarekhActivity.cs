@@ -132,9 +132,7 @@ namespace CalendarAndroid.Activities
                             int month = int.Parse(arguments["month"]);
                             int year = int.Parse(arguments["year"]);
 
-                            // hijri and gregorian are not read in this branch. The Hijri fields
-                            // come from the ar-SA culture below.
-                            UmAlQuraCalendar hijri = new UmAlQuraCalendar();
+                            // The Hijri fields come from the ar-SA culture below.
                             PersianCalendar persian = new PersianCalendar();
                             GregorianCalendar gregorian = new GregorianCalendar();
                             // Validates the date as well as building it. Non-numeric input (from
@@ -189,7 +187,6 @@ namespace CalendarAndroid.Activities
 
                             UmAlQuraCalendar hijri = new UmAlQuraCalendar();
                             PersianCalendar persian = new PersianCalendar();
-                            GregorianCalendar gregorian = new GregorianCalendar();
                             // Reads the input as an Um al-Qura date. A year outside the range that
                             // calendar supports throws, and the catch below shows the toast.
                             DateTime mydate = new DateTime(year, month, day, hijri);
@@ -237,9 +234,7 @@ namespace CalendarAndroid.Activities
                             int month = int.Parse(arguments["month"]);
                             int year = int.Parse(arguments["year"]);
 
-                            UmAlQuraCalendar hijri = new UmAlQuraCalendar();
                             PersianCalendar persian = new PersianCalendar();
-                            GregorianCalendar gregorian = new GregorianCalendar();
                             // The input is read as a Persian (Solar Hijri) date. The catch below
                             // also covers a day that does not exist in that month.
                             DateTime mydate = new DateTime(year, month, day, persian);

@@ -101,15 +101,13 @@ namespace CalendarAndroid.Models
         /// </summary>
         public static void DeleteAlert(Alert model)
         {
-            string result = "";
-
             try
             {
                 Alert _old = db.Table<Alert>().FirstOrDefault(x => x.ID == model.ID);
 
                 if (_old != null)
                 {
-                    result = db.Delete(model).ToString();
+                    db.Delete(model);
                 }
             }
             catch (Exception)
@@ -156,7 +154,7 @@ namespace CalendarAndroid.Models
                 {
                     db.CreateTable<NotificationTable>();
                 }
-                int Id = db.Insert(model);
+                db.Insert(model);
             }
             catch (Exception)
             {
@@ -177,7 +175,7 @@ namespace CalendarAndroid.Models
 
                 // Loads the whole table into memory before filtering, so the cost grows with the
                 // number of stored notifications.
-                notification = db.Table<NotificationTable>().ToList().FirstOrDefault(x => x.Id == Id); ;
+                notification = db.Table<NotificationTable>().ToList().FirstOrDefault(x => x.Id == Id);
 
                 if (notification != null)
                 {
@@ -211,7 +209,7 @@ namespace CalendarAndroid.Models
                         new Appointment(){Division= "Important dates" },
                         new Appointment(){Division= "Seasons" }
                     };
-                    int n = db.InsertAll(insert);
+                    db.InsertAll(insert);
                     db.Commit();
                 }
 

@@ -45,7 +45,7 @@ namespace CalendarAndroid.Models.GCM
                     SubscribeToTopics(token, Topics);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 Log.Debug("RegistrationIntentService", "Failed to get a registration token");
                 return;
