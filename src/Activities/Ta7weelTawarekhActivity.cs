@@ -150,17 +150,17 @@ namespace CalendarAndroid.Activities
                             string hijriMonthNumber = mydate.ToString("MM", new CultureInfo("ar-SA"));
                             // For English, the month name is looked up from the Hijri month
                             // number, since no English culture formats Hijri month names.
-                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HjriMonthName(hijriMonthNumber);
+                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HijriMonthName(hijriMonthNumber);
                             string hijriYear = mydate.ToString("yyyy", new CultureInfo("ar-SA"));
                             int persianDay = persian.GetDayOfMonth(mydate);
                             string persianMonth = Models.Helper.PersianMonthName(persian.GetMonth(mydate).ToString("00"), Ta7weelTawarekhActivity.Lang);
-                            int persianMonthNumer = persian.GetMonth(mydate);
+                            int persianMonthNumber = persian.GetMonth(mydate);
                             int persianYear = persian.GetYear(mydate);
 
                             // Values are spliced into single-quoted JavaScript strings without
                             // escaping, so the argument order must match SetMeladyConvertDateText
                             // in the page exactly.
-                            var js = string.Format("SetMeladyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, arabicGregorianMonth, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianDay, persianMonth, persianMonthNumer, persianYear);
+                            var js = string.Format("SetMeladyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, arabicGregorianMonth, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianDay, persianMonth, persianMonthNumber, persianYear);
                             // Running script through a javascript: URL calls the page function
                             // directly, and it does not trigger ShouldOverrideUrlLoading again.
                             webView.LoadUrl("javascript:" + js);
@@ -202,15 +202,15 @@ namespace CalendarAndroid.Activities
                             // For English, the month name is taken from the typed month number
                             // padded to two digits. For example, 9 becomes "09", which matches the
                             // format produced by "MM".
-                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HjriMonthName(month.ToString("00"));
+                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HijriMonthName(month.ToString("00"));
                             int persianDay = persian.GetDayOfMonth(mydate);
                             string persianMonth = Models.Helper.PersianMonthName(persian.GetMonth(mydate).ToString("00"), Ta7weelTawarekhActivity.Lang);
-                            int persianMonthNumer = persian.GetMonth(mydate);
+                            int persianMonthNumber = persian.GetMonth(mydate);
                             int persianYear = persian.GetYear(mydate);
 
                             // Ten arguments in the order SetQamaryConvertDateText expects. The
                             // Hijri day and year are not sent back, because the user typed them.
-                            var js = string.Format("SetQamaryConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, gregorianDay, arabicGregorianMonth, gregorianMonthNumber, gregorianYear, hijriMonth, persianDay, persianMonth, persianMonthNumer, persianYear);
+                            var js = string.Format("SetQamaryConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, gregorianDay, arabicGregorianMonth, gregorianMonthNumber, gregorianYear, hijriMonth, persianDay, persianMonth, persianMonthNumber, persianYear);
                             webView.LoadUrl("javascript:" + js);
 
                             return true;
@@ -247,7 +247,7 @@ namespace CalendarAndroid.Activities
 
                             string hijriDay = mydate.ToString("dd", new CultureInfo("ar-SA"));
                             string hijriMonthNumber = mydate.ToString("MM", new CultureInfo("ar-SA"));
-                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HjriMonthName(hijriMonthNumber);
+                            string hijriMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HijriMonthName(hijriMonthNumber);
                             string hijriYear = mydate.ToString("yyyy", new CultureInfo("ar-SA"));
 
                             string persianMonth = Models.Helper.PersianMonthName(persian.GetMonth(mydate).ToString("00"), Ta7weelTawarekhActivity.Lang);

@@ -111,7 +111,7 @@ namespace CalendarAndroid.Activities
                     string monthNumber = hijri.GetMonth(date).ToString("00");
                     // For English, the Hijri month name is looked up from the two-digit month
                     // number.
-                    string month = TaqweemQamaryActivity.Lang == "ar" ? date.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HjriMonthName(monthNumber);
+                    string month = TaqweemQamaryActivity.Lang == "ar" ? date.ToString("MMMM", new CultureInfo("ar-SA")) : Models.Helper.HijriMonthName(monthNumber);
                     string today;
                     // Today in Hijri, as day-MM-year without padding the day. The page matches
                     // this text to highlight the current day.

@@ -114,7 +114,7 @@ namespace CalendarAndroid.Models
         /// English names of the Hijri months only; the lang parameter is absent, so Arabic callers
         /// need their own names.
         /// </summary>
-        public static string HjriMonthName(string month)
+        public static string HijriMonthName(string month)
         {
             String name = "";
             // Same two-digit key format as PersianMonthName; an unmatched month gives an empty

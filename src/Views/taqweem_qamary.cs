@@ -107,7 +107,7 @@ namespace CalendarAndroid.Views
                 WriteLiteral("                                    <li>\r\n" +
                     "                                        <a href=\"#\" onclick=\"right_left_cal('" + month + "/' + shownYear)\">\r\n" +
                     "                                            <h3>");
-                Write(month + " " + (Lang == "ar" ? new DateTime(1440, month, 1, hijri).ToString("MMMM", new CultureInfo("ar-SA")) : Helper.HjriMonthName(month.ToString("00"))));
+                Write(month + " " + (Lang == "ar" ? new DateTime(1440, month, 1, hijri).ToString("MMMM", new CultureInfo("ar-SA")) : Helper.HijriMonthName(month.ToString("00"))));
                 WriteLiteral("</h3>\r\n" +
                     "                                        </a>\r\n" +
                     "                                    </li>\r\n");
