@@ -92,17 +92,17 @@ namespace CalendarAndroid.Activities
                 }
 
                 // Only the first "?" separates name from arguments; any later "?" stays in them.
-                var str = url.Substring(prefix.Length).Split(new[] { '?' }, 2);
-                var function = str[0];
+                var parts = url.Substring(prefix.Length).Split(new[] { '?' }, 2);
+                var function = parts[0];
                 var query = new NameValueCollection();
                 var text = "";
 
-                if (str.Length > 1)
+                if (parts.Length > 1)
                 {
-                    query = HttpUtility.ParseQueryString(str[1]);
+                    query = HttpUtility.ParseQueryString(parts[1]);
                     // Share routes use the decoded "text" parameter, while "Link" uses this raw
                     // string.
-                    text = str[1];
+                    text = parts[1];
                 }
 
 

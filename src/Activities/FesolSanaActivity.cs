@@ -63,19 +63,19 @@ namespace CalendarAndroid.Activities
                     return false;
 
                 // Only the first '?' matters. "hybrid:fesol_sana_petrels?seasonId=2&seasonName=x"
-                // gives baseUrl "fesol_sana_petrels" and query "seasonId=2&seasonName=x"; a second
+                // gives method "fesol_sana_petrels" and query "seasonId=2&seasonName=x"; a second
                 // '?' stays in the query.
-                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
-                var baseUrl = path[0];
-                NameValueCollection segments = new NameValueCollection();
+                var parts = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
+                var method = parts[0];
+                NameValueCollection arguments = new NameValueCollection();
                 var queryString = "";
-                if (path.Length > 1)
+                if (parts.Length > 1)
                 {
-                    segments = HttpUtility.ParseQueryString(path[1]);
-                    queryString = path[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
-                switch (baseUrl)
+                switch (method)
                 {
                     // Here the whole raw query, not a named parameter, is used as the language, so
                     // the link has to read "hybrid:index_inner?en".
@@ -132,8 +132,8 @@ namespace CalendarAndroid.Activities
                             intent.PutExtra("Lang", Lang);
                             // A missing key reads as null from the collection and goes into the
                             // extra as null.
-                            intent.PutExtra("seasonId", segments["seasonId"]);
-                            intent.PutExtra("seasonName", segments["seasonName"]);
+                            intent.PutExtra("seasonId", arguments["seasonId"]);
+                            intent.PutExtra("seasonName", arguments["seasonName"]);
                             webView.Context.StartActivity(intent);
                         }
                         break;

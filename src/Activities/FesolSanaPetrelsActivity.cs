@@ -65,18 +65,18 @@ namespace CalendarAndroid.Activities
 
                 // Only text before the first '?' is the route, and the rest, a second '?' included,
                 // is parsed as the query.
-                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
-                var baseUrl = path[0];
-                NameValueCollection segments = new NameValueCollection();
+                var parts = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
+                var method = parts[0];
+                NameValueCollection arguments = new NameValueCollection();
                 var queryString = "";
-                if (path.Length > 1)
+                if (parts.Length > 1)
                 {
-                    segments = HttpUtility.ParseQueryString(path[1]);
-                    queryString = path[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
 
-                switch (baseUrl)
+                switch (method)
                 {
                     case "taqweem_melady":
                         Intent tMelady = new Intent(webView.Context, typeof(TaqweemMeladyActivity));
@@ -132,9 +132,9 @@ namespace CalendarAndroid.Activities
                             intent.PutExtra("Lang", Lang);
                             // The season id and name are passed on so the stars screen can link
                             // back to this season's page.
-                            intent.PutExtra("PetrelId", segments["PetrelId"]);
-                            intent.PutExtra("seasonName", segments["seasonName"]);
-                            intent.PutExtra("seasonId", segments["seasonId"]);
+                            intent.PutExtra("PetrelId", arguments["PetrelId"]);
+                            intent.PutExtra("seasonName", arguments["seasonName"]);
+                            intent.PutExtra("seasonId", arguments["seasonId"]);
                             webView.Context.StartActivity(intent);
                         }
                         break;

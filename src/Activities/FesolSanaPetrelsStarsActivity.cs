@@ -68,18 +68,18 @@ namespace CalendarAndroid.Activities
                 // The split happens only at '?', so
                 // "hybrid:fesol_sana_petrels?seasonId=3&seasonName=y" gives the route and then its
                 // query string.
-                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
-                var baseUrl = path[0];
-                NameValueCollection segments = new NameValueCollection();
+                var parts = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
+                var method = parts[0];
+                NameValueCollection arguments = new NameValueCollection();
                 var queryString = "";
-                if (path.Length > 1)
+                if (parts.Length > 1)
                 {
-                    segments = HttpUtility.ParseQueryString(path[1]);
-                    queryString = path[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
 
-                switch (baseUrl)
+                switch (method)
                 {
                     case "taqweem_melady":
                         Intent tMelady = new Intent(webView.Context, typeof(TaqweemMeladyActivity));
@@ -128,8 +128,8 @@ namespace CalendarAndroid.Activities
                         {
                             Intent intent = new Intent(webView.Context, typeof(FesolSanaPetrelsActivity));
                             intent.PutExtra("Lang", Lang);
-                            intent.PutExtra("seasonId", segments["seasonId"]);
-                            intent.PutExtra("seasonName", segments["seasonName"]);
+                            intent.PutExtra("seasonId", arguments["seasonId"]);
+                            intent.PutExtra("seasonName", arguments["seasonName"]);
                             webView.Context.StartActivity(intent);
                         }
                         break;

@@ -83,18 +83,18 @@ namespace CalendarAndroid.Activities
                     return false;
 
                 // The route is the text before the first '?', and the rest is the query.
-                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
-                var baseUrl = path[0];
-                NameValueCollection segments = new NameValueCollection();
+                var parts = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
+                var method = parts[0];
+                NameValueCollection arguments = new NameValueCollection();
                 var queryString = "";
-                if (path.Length > 1)
+                if (parts.Length > 1)
                 {
-                    segments = HttpUtility.ParseQueryString(path[1]);
-                    queryString = path[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
 
-                switch (baseUrl)
+                switch (method)
                 {
                     // No language extra is passed here, unlike the other routes.
                     case "index":

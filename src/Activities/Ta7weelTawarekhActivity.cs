@@ -52,7 +52,7 @@ namespace CalendarAndroid.Activities
         {
             public override bool ShouldOverrideUrlLoading(WebView webView, string url)
             {
-                var parsedString = "";
+                var queryString = "";
                 var arguments = new NameValueCollection();
 
                 string protocol = "hybrid:";
@@ -64,14 +64,14 @@ namespace CalendarAndroid.Activities
                 }
                 // Only the first '?' separates the method from its query. A second '?' stays in the
                 // query.
-                string[] resources = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
-                string method = resources[0].ToString();
-                if (resources.Length > 1)
+                string[] parts = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
+                string method = parts[0];
+                if (parts.Length > 1)
                 {
-                    arguments = HttpUtility.ParseQueryString(resources[1]);
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
                     // The raw query string is kept as well, because some methods take it as a
                     // single value rather than as key/value pairs.
-                    parsedString = resources[1];
+                    queryString = parts[1];
                 }
 
                 if (method == "index_inner")
@@ -79,7 +79,7 @@ namespace CalendarAndroid.Activities
                     Intent intent = new Intent(webView.Context, typeof(IndexInnerActivity));
                     // This branch passes the raw query text as the language, not the stored Lang.
                     // The page is expected to link to "hybrid:index_inner?ar" or "?en".
-                    intent.PutExtra("Lang", parsedString);
+                    intent.PutExtra("Lang", queryString);
                     webView.Context.StartActivity(intent);
                     return true;
                 }
@@ -312,7 +312,7 @@ namespace CalendarAndroid.Activities
                 {
                     // Sends the raw query text to the system as a URI, so any installed app that
                     // can view it, such as a browser, opens it.
-                    Android.Net.Uri uri = Android.Net.Uri.Parse(parsedString);
+                    Android.Net.Uri uri = Android.Net.Uri.Parse(queryString);
                     Intent intent = new Intent(Intent.ActionView, uri);
                     webView.Context.StartActivity(intent);
                     return true;

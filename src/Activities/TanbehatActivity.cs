@@ -69,17 +69,17 @@ namespace CalendarAndroid.Activities
                     return false;
 
                 // The route is the text before the first '?'; the query follows it.
-                var path = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
-                var baseUrl = path[0];
-                NameValueCollection segments = new NameValueCollection();
+                var parts = url.Substring(scheme.Length).Split(new[] { '?' }, 2);
+                var method = parts[0];
+                NameValueCollection arguments = new NameValueCollection();
                 var queryString = "";
-                if(path.Length > 1)
+                if(parts.Length > 1)
                 {
-                    segments = HttpUtility.ParseQueryString(path[1]);
-                    queryString = path[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
-                switch (baseUrl)
+                switch (method)
                 {
                     // The raw query becomes the language, as in "hybrid:index_inner?ar".
                     case "index_inner":

@@ -53,7 +53,7 @@ namespace CalendarAndroid.Activities
 
             public override bool ShouldOverrideUrlLoading(WebView webView, string url)
             {
-                var parsedString = "";
+                var queryString = "";
                 var arguments = new NameValueCollection();
 
                 string protocol = "hybrid:";
@@ -61,19 +61,19 @@ namespace CalendarAndroid.Activities
                 {
                     return false;
                 }
-                string[] resources = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
-                string method = resources[0].ToString();
-                if (resources.Length > 1)
+                string[] parts = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
+                string method = parts[0];
+                if (parts.Length > 1)
                 {
-                    arguments = HttpUtility.ParseQueryString(resources[1]);
-                    parsedString = resources[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
                 // The language comes from the link's query text, not from the stored Lang.
                 if (method == "index_inner")
                 {
                     Intent intent = new Intent(webView.Context, typeof(IndexInnerActivity));
-                    intent.PutExtra("Lang", parsedString);
+                    intent.PutExtra("Lang", queryString);
                     webView.Context.StartActivity(intent);
                     return true;
                 }
@@ -82,22 +82,22 @@ namespace CalendarAndroid.Activities
                     // Month paging: "right" moves one month forward and "left" one month back.
                     // AddMonths clamps the day, so 31 Jan plus 1 month gives 28 or 29 Feb, and the
                     // month stays correct.
-                    if (parsedString == "right")
+                    if (queryString == "right")
                     {
                         date = date.AddMonths(1);
                     }
-                    else if (parsedString == "left")
+                    else if (queryString == "left")
                     {
                         date = date.AddMonths(-1);
                     }
-                    else if (parsedString == "now")
+                    else if (queryString == "now")
                     {
                         date = DateTime.Now;
                     }
-                    else if (parsedString != "right" && parsedString != "left" && parsedString != "now")
+                    else if (queryString != "right" && queryString != "left" && queryString != "now")
                     {
                         // A string that does not parse throws, and no catch handles it here.
-                        date = Convert.ToDateTime(parsedString + "/1", CultureInfo.InvariantCulture);
+                        date = Convert.ToDateTime(queryString + "/1", CultureInfo.InvariantCulture);
                     }
 
                     string year = date.ToString("yyyy", CultureInfo.InvariantCulture);
@@ -199,7 +199,7 @@ namespace CalendarAndroid.Activities
                 }
                 else if (method == "Link")
                 {
-                    Android.Net.Uri uri = Android.Net.Uri.Parse(parsedString);
+                    Android.Net.Uri uri = Android.Net.Uri.Parse(queryString);
                     Intent intent = new Intent(Intent.ActionView, uri);
                     webView.Context.StartActivity(intent);
                     return true;

@@ -50,7 +50,7 @@ namespace CalendarAndroid.Activities
             public DateTime date = DateTime.Now;
             public override bool ShouldOverrideUrlLoading(WebView webView, string url)
             {
-                var parsedString = "";
+                var queryString = "";
                 var arguments = new NameValueCollection();
 
                 string protocol = "hybrid:";
@@ -58,12 +58,12 @@ namespace CalendarAndroid.Activities
                 {
                     return false;
                 }
-                string[] resources = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
-                string method = resources[0].ToString();
-                if (resources.Length > 1)
+                string[] parts = url.Substring(protocol.Length).Split(new[] { '?' }, 2);
+                string method = parts[0];
+                if (parts.Length > 1)
                 {
-                    arguments = HttpUtility.ParseQueryString(resources[1]);
-                    parsedString = resources[1];
+                    arguments = HttpUtility.ParseQueryString(parts[1]);
+                    queryString = parts[1];
                 }
 
                 // The language for the inner index comes from the link's query text, not from the
@@ -71,7 +71,7 @@ namespace CalendarAndroid.Activities
                 if (method == "index_inner")
                 {
                     Intent intent = new Intent(webView.Context, typeof(IndexInnerActivity));
-                    intent.PutExtra("Lang", parsedString);
+                    intent.PutExtra("Lang", queryString);
                     webView.Context.StartActivity(intent);
                     return true;
                 }
@@ -86,24 +86,24 @@ namespace CalendarAndroid.Activities
                 {
                     // Months are added in the Um al-Qura calendar, so each step lands in the next
                     // or previous Hijri month.
-                    if (parsedString == "right")
+                    if (queryString == "right")
                     {
                         date = new UmAlQuraCalendar().AddMonths(date, 1);
                     }
-                    else if (parsedString == "left")
+                    else if (queryString == "left")
                     {
                         date = new UmAlQuraCalendar().AddMonths(date, -1);
                     }
-                    else if (parsedString == "now")
+                    else if (queryString == "now")
                     {
                         date = DateTime.Now;
                     }
-                    else if (parsedString != "right" && parsedString != "left" && parsedString != "now")
+                    else if (queryString != "right" && queryString != "left" && queryString != "now")
                     {
                         // The text is expected as "month/year" in Hijri. Prefixing "1/" and
                         // parsing with ar-SA, whose calendar is Um al-Qura, gives the first of
                         // that Hijri month as a DateTime.
-                        date = Convert.ToDateTime("1/" + parsedString, new CultureInfo("ar-SA"));
+                        date = Convert.ToDateTime("1/" + queryString, new CultureInfo("ar-SA"));
                     }
 
                     UmAlQuraCalendar hijri = new UmAlQuraCalendar();
@@ -195,7 +195,7 @@ namespace CalendarAndroid.Activities
                 }
                 else if (method == "Link")
                 {
-                    Android.Net.Uri uri = Android.Net.Uri.Parse(parsedString);
+                    Android.Net.Uri uri = Android.Net.Uri.Parse(queryString);
                     Intent intent = new Intent(Intent.ActionView, uri);
                     webView.Context.StartActivity(intent);
                     return true;

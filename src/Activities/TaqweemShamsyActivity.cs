@@ -59,23 +59,24 @@ namespace CalendarAndroid.Activities
 				string hybridString = "hybrid:";
 				if (url.StartsWith (hybridString)) {
 					// A link looks like "hybrid:method?query". Everything after the first '?' is
-					// kept raw in method2 and also parsed into list; a later '?' stays in it.
-					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
-					string method = pocets [0];
-					NameValueCollection list = new NameValueCollection ();
-					string method2 = "";
+					// kept raw in queryString and also parsed into arguments; a later '?' stays in
+					// it.
+					string[] parts = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
+					string method = parts [0];
+					NameValueCollection arguments = new NameValueCollection ();
+					string queryString = "";
 
-					// Without a query, method2 stays empty and list stays empty, so the branches
-					// below read "" rather than null.
-					if (pocets.Length > 1) {
-						list = HttpUtility.ParseQueryString (pocets [1]);
-						method2 = pocets [1];
+					// Without a query, queryString stays empty and arguments stays empty, so the
+					// branches below read "" rather than null.
+					if (parts.Length > 1) {
+						arguments = HttpUtility.ParseQueryString (parts [1]);
+						queryString = parts [1];
 					}
 					if (method == "index_inner") {
 						Intent act = new Intent (webView.Context, typeof(IndexInnerActivity));
 						// index_inner takes the raw query text as the language, so its link must
 						// be written as "hybrid:index_inner?ar" with no key name.
-						act.PutExtra ("Lang", method2);
+						act.PutExtra ("Lang", queryString);
 						webView.Context.StartActivity (act);
 						return true;
 					} 
@@ -94,24 +95,24 @@ namespace CalendarAndroid.Activities
                     else if (method == "Right_Left_Cal_shams")
                     {
                         PersianCalendar PersianCal = new PersianCalendar();
-                        if (method2 == "right")
+                        if (queryString == "right")
                         {
                             // Months are added in the Persian calendar, so each step lands in
                             // the next or previous Persian month.
                             date = PersianCal.AddMonths(date, +1);
                         }
-                        else if (method2 == "left")
+                        else if (queryString == "left")
                         {
                             date = PersianCal.AddMonths(date, -1);
                         }
-                        else if (method2 == "now")
+                        else if (queryString == "now")
                         {
                             date = DateTime.Now;
                         }
-                        else if (method2 != "right" && method2 != "left"&& method2 != "now")
+                        else if (queryString != "right" && queryString != "left"&& queryString != "now")
                         {
                             date = DateTime.Now;
-                            date = new DateTime(PersianCal.GetYear(date), Convert.ToInt32(method2), 1, PersianCal);
+                            date = new DateTime(PersianCal.GetYear(date), Convert.ToInt32(queryString), 1, PersianCal);
                         }
 
                         string Year = PersianCal.GetYear(date).ToString();
@@ -197,7 +198,7 @@ namespace CalendarAndroid.Activities
 					}
 					else if (method == "Link")
 					{
-						Android.Net.Uri uri = Android.Net.Uri.Parse(method2); 
+						Android.Net.Uri uri = Android.Net.Uri.Parse(queryString); 
 						Intent i = new Intent(Intent.ActionView, uri);
 						webView.Context.StartActivity(i);
 						return true;

@@ -48,20 +48,20 @@ namespace CalendarAndroid.Activities
 				if (url.StartsWith (hybridString)) {
 					// The text after "hybrid:" is split at '?': the method name comes first, and
 					// the raw query follows.
-					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
-					string method = pocets [0];
-					NameValueCollection list = new NameValueCollection ();
-					string method2 = "";
+					string[] parts = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
+					string method = parts [0];
+					NameValueCollection arguments = new NameValueCollection ();
+					string queryString = "";
 
-					if (pocets.Length > 1) {
-						list = HttpUtility.ParseQueryString (pocets [1]);
-						method2 = pocets [1];
+					if (parts.Length > 1) {
+						arguments = HttpUtility.ParseQueryString (parts [1]);
+						queryString = parts [1];
 					}
 					if (method == "index_inner") {
 						Intent act = new Intent (webView.Context, typeof(IndexInnerActivity));
 						// The language is the whole raw query, for example
 						// "hybrid:index_inner?en".
-						act.PutExtra ("Lang", method2);
+						act.PutExtra ("Lang", queryString);
 						webView.Context.StartActivity (act);
 						return true;
 					} 
@@ -142,7 +142,7 @@ namespace CalendarAndroid.Activities
 					{
 						// The raw query is used as the target URI, so link text must not be
 						// URL-encoded as key=value.
-						Android.Net.Uri uri = Android.Net.Uri.Parse(method2); 
+						Android.Net.Uri uri = Android.Net.Uri.Parse(queryString); 
 						Intent i = new Intent(Intent.ActionView, uri);
 						webView.Context.StartActivity(i);
 						return true;
@@ -151,19 +151,19 @@ namespace CalendarAndroid.Activities
 					{
 						// ParseQueryString decodes the value, so the page should URL-encode the
 						// text. A missing "text" key gives null to the share call.
-						string body = list["text"];
+						string body = arguments["text"];
 						Models.Share.ShareFacebook (body, webView);
 						return true;
 					}
 					else if (method == "ShareTwitter")
 					{
-						string body = list["text"];
+						string body = arguments["text"];
 						Models.Share.ShareTwitter (body, webView);
 						return true;
 					}
 					else if (method == "ShareWhatsapp")
 					{
-						string body = list["text"];
+						string body = arguments["text"];
 						Models.Share.ShareWhatsapp (body, webView);
 						return true;
 					}

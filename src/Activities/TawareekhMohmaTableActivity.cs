@@ -44,15 +44,15 @@ namespace CalendarAndroid.Activities
 				string hybridString = "hybrid:";
 				if (url.StartsWith (hybridString)) {
 					// After "hybrid:", the part before '?' picks the target page, and the raw
-					// remainder is kept in method2.
-					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
-					string method = pocets [0];
-					NameValueCollection list = new NameValueCollection ();
-					string method2 = "";
+					// remainder is kept in queryString.
+					string[] parts = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
+					string method = parts [0];
+					NameValueCollection arguments = new NameValueCollection ();
+					string queryString = "";
 
-					if (pocets.Length > 1) {
-						list = HttpUtility.ParseQueryString (pocets [1]);
-						method2 = pocets [1];
+					if (parts.Length > 1) {
+						arguments = HttpUtility.ParseQueryString (parts [1]);
+						queryString = parts [1];
 					}
 					 // This page has no index_inner branch, so that link falls through to the
 					 // catch-all below and does nothing.
@@ -134,7 +134,7 @@ namespace CalendarAndroid.Activities
 					{
 						// An empty query parses to an empty URI; ActionView then needs an app that
 						// can handle it, or StartActivity throws.
-						Android.Net.Uri uri = Android.Net.Uri.Parse(method2); 
+						Android.Net.Uri uri = Android.Net.Uri.Parse(queryString); 
 						Intent i = new Intent(Intent.ActionView, uri);
 						webView.Context.StartActivity(i);
 						return true;

@@ -49,19 +49,19 @@ namespace CalendarAndroid.Activities
 			{
 				string hybridString = "hybrid:";
 				if (url.StartsWith (hybridString)) {
-					// The method name comes before '?', and the raw query is kept in method2.
-					string[] pocets = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
-					string method = pocets [0];
-					NameValueCollection list = new NameValueCollection ();
-					string method2 = "";
+					// The method name comes before '?', and the raw query is kept in queryString.
+					string[] parts = url.Substring (hybridString.Length).Split (new[] { '?' }, 2);
+					string method = parts [0];
+					NameValueCollection arguments = new NameValueCollection ();
+					string queryString = "";
 
-					if (pocets.Length > 1) {
-						list = HttpUtility.ParseQueryString (pocets [1]);
-						method2 = pocets [1];
+					if (parts.Length > 1) {
+						arguments = HttpUtility.ParseQueryString (parts [1]);
+						queryString = parts [1];
 					}
 					if (method == "index_inner") {
 						Intent act = new Intent (webView.Context, typeof(IndexInnerActivity));
-						act.PutExtra ("Lang", method2);
+						act.PutExtra ("Lang", queryString);
 						webView.Context.StartActivity (act);
 						return true;
 					} 
@@ -110,7 +110,7 @@ namespace CalendarAndroid.Activities
 						// NameValueCollection returns null for a missing key, so "edit" is null
 						// when the link has no edit parameter, for example when adding a new
 						// reminder.
-						act.PutExtra ("edit", list ["edit"]);
+						act.PutExtra ("edit", arguments ["edit"]);
 						webView.Context.StartActivity(act);
 						return true;
 					}
@@ -144,7 +144,7 @@ namespace CalendarAndroid.Activities
 					}
 					else if (method == "Link")
 					{
-						Android.Net.Uri uri = Android.Net.Uri.Parse(method2); 
+						Android.Net.Uri uri = Android.Net.Uri.Parse(queryString); 
 						Intent i = new Intent(Intent.ActionView, uri);
 						webView.Context.StartActivity(i);
 						return true;
