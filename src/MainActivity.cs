@@ -46,11 +46,11 @@ namespace CalendarAndroid
                 webView.Context.StartActivity(intent);
             }
          
-            Views.index HydleRender = new CalendarAndroid.Views.index();
-            string HydleRenderContent = HydleRender.GenerateString();
+            Views.index view = new CalendarAndroid.Views.index();
+            string html = view.GenerateString();
             // The asset base URL lets relative paths in the generated HTML resolve to files
             // bundled under assets.
-            webView.LoadDataWithBaseURL("file:///android_asset/", HydleRenderContent, "text/html", "UTF-8", null);
+            webView.LoadDataWithBaseURL("file:///android_asset/", html, "text/html", "UTF-8", null);
         }
        
         public override bool OnKeyDown([GeneratedEnum] Keycode keyCode, KeyEvent e)
@@ -95,9 +95,9 @@ namespace CalendarAndroid
                     // The whole raw query text becomes the language, so "hybrid:index?en" sets
                     // Lang to "en"; the parsed args are not used here.
                     Lang = argsOrig;
-                    Views.index HydleRender = new CalendarAndroid.Views.index();
-                    string HydleRenderContent = HydleRender.GenerateString();
-                    webView.LoadDataWithBaseURL("file:///android_asset/", HydleRenderContent, "text/html", "UTF-8", null);
+                    Views.index view = new CalendarAndroid.Views.index();
+                    string html = view.GenerateString();
+                    webView.LoadDataWithBaseURL("file:///android_asset/", html, "text/html", "UTF-8", null);
                     
                 }
                 else if (functionName == "index_inner")

@@ -141,8 +141,8 @@ namespace CalendarAndroid.Activities
                             DateTime mydate = new DateTime(year, month, day, gregorian);
 
 
-                            string arabicGregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
-                            string arabicGregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
+                            string gregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
+                            string gregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
                             // Hijri values come from formatting with the ar-SA culture, whose
                             // default calendar is Um al-Qura. Because of that culture, the digits
                             // may come out as Arabic-Indic rather than ASCII.
@@ -160,7 +160,7 @@ namespace CalendarAndroid.Activities
                             // Values are spliced into single-quoted JavaScript strings without
                             // escaping, so the argument order must match SetMeladyConvertDateText
                             // in the page exactly.
-                            var js = string.Format("SetMeladyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, arabicGregorianMonth, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianDay, persianMonth, persianMonthNumber, persianYear);
+                            var js = string.Format("SetMeladyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", gregorianDayOfWeek, gregorianMonth, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianDay, persianMonth, persianMonthNumber, persianYear);
                             // Running script through a javascript: URL calls the page function
                             // directly, and it does not trigger ShouldOverrideUrlLoading again.
                             webView.LoadUrl("javascript:" + js);
@@ -191,12 +191,12 @@ namespace CalendarAndroid.Activities
                             // calendar supports throws, and the catch below shows the toast.
                             DateTime mydate = new DateTime(year, month, day, hijri);
 
-                            string arabicGregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
+                            string gregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
                             // The Gregorian fields are formatted with the invariant culture, so
                             // the digits and the Gregorian calendar stay fixed whatever the device
                             // locale is.
                             string gregorianDay = mydate.ToString("dd", CultureInfo.InvariantCulture);
-                            string arabicGregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
+                            string gregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
                             string gregorianMonthNumber = mydate.ToString("MM", CultureInfo.InvariantCulture);
                             string gregorianYear = mydate.ToString("yyyy", CultureInfo.InvariantCulture);
                             // For English, the month name is taken from the typed month number
@@ -210,7 +210,7 @@ namespace CalendarAndroid.Activities
 
                             // Ten arguments in the order SetQamaryConvertDateText expects. The
                             // Hijri day and year are not sent back, because the user typed them.
-                            var js = string.Format("SetQamaryConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, gregorianDay, arabicGregorianMonth, gregorianMonthNumber, gregorianYear, hijriMonth, persianDay, persianMonth, persianMonthNumber, persianYear);
+                            var js = string.Format("SetQamaryConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", gregorianDayOfWeek, gregorianDay, gregorianMonth, gregorianMonthNumber, gregorianYear, hijriMonth, persianDay, persianMonth, persianMonthNumber, persianYear);
                             webView.LoadUrl("javascript:" + js);
 
                             return true;
@@ -239,9 +239,9 @@ namespace CalendarAndroid.Activities
                             // also covers a day that does not exist in that month.
                             DateTime mydate = new DateTime(year, month, day, persian);
 
-                            string arabicGregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
+                            string gregorianDayOfWeek = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("dddd", new CultureInfo("ar-EG")) : mydate.ToString("dddd", new CultureInfo("en-US"));
                             string gregorianDay = mydate.ToString("dd", CultureInfo.InvariantCulture);
-                            string arabicGregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
+                            string gregorianMonth = Ta7weelTawarekhActivity.Lang == "ar" ? mydate.ToString("MMMM", new CultureInfo("ar-EG")) : mydate.ToString("MMMM", new CultureInfo("en-US"));
                             string gregorianMonthNumber = mydate.ToString("MM", CultureInfo.InvariantCulture);
                             string gregorianYear = mydate.ToString("yyyy", CultureInfo.InvariantCulture);
 
@@ -253,7 +253,7 @@ namespace CalendarAndroid.Activities
                             string persianMonth = Models.Helper.PersianMonthName(persian.GetMonth(mydate).ToString("00"), Ta7weelTawarekhActivity.Lang);
                             // The Persian day, month number and year are not sent back, because
                             // the user typed them. Only the Persian month name is passed.
-                            var js = string.Format("SetShamsyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", arabicGregorianDayOfWeek, gregorianDay, arabicGregorianMonth, gregorianMonthNumber, gregorianYear, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianMonth);
+                            var js = string.Format("SetShamsyConvertDateText('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}');", gregorianDayOfWeek, gregorianDay, gregorianMonth, gregorianMonthNumber, gregorianYear, hijriDay, hijriMonth, hijriMonthNumber, hijriYear, persianMonth);
                             webView.LoadUrl("javascript:" + js);
 
                             return true;

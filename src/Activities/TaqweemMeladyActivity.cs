@@ -109,14 +109,14 @@ namespace CalendarAndroid.Activities
                     today = DateTime.Now.ToString("d-MM-yyyy", CultureInfo.InvariantCulture);
                     // The first of the shown month is used to find the weekday the grid begins on.
                     // English day names make the Helper lookup independent of Lang.
-                    DateTime interviewDate = new DateTime(date.Year, date.Month, 1);
-                    int day = Models.Helper.DayOfWeek(interviewDate.ToString("dddd", new CultureInfo("en-US")));
+                    DateTime monthDate = new DateTime(date.Year, date.Month, 1);
+                    int day = Models.Helper.DayOfWeek(monthDate.ToString("dddd", new CultureInfo("en-US")));
                     // First of the next month minus one day gives the length of the month. For
                     // example, 1 Mar 2024 minus one day is 29 Feb, so lastDayOfMonth is 29.
-                    interviewDate = new DateTime(date.Year, date.Month, 1);
-                    interviewDate = interviewDate.AddMonths(1);
-                    interviewDate = interviewDate.AddDays(-1);
-                    int lastDayOfMonth = interviewDate.Day;
+                    monthDate = new DateTime(date.Year, date.Month, 1);
+                    monthDate = monthDate.AddMonths(1);
+                    monthDate = monthDate.AddDays(-1);
+                    int lastDayOfMonth = monthDate.Day;
                     // Six arguments, including the month length. The page's Calendar function must
                     // accept them in this order.
                     var js = string.Format("Calendar('{0}','{1}','{2}','{3}','{4}','{5}');", year, month, monthNumber, day, today, lastDayOfMonth);

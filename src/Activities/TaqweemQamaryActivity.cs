@@ -119,8 +119,8 @@ namespace CalendarAndroid.Activities
                     // The first of the Hijri month gives the weekday the grid starts on. The
                     // weekday is passed as its enum name, for example "Friday", to the Helper
                     // lookup.
-                    DateTime interviewDate = new DateTime(hijri.GetYear(date), hijri.GetMonth(date), 1, hijri);
-                    int day = Models.Helper.DayOfWeek(hijri.GetDayOfWeek(interviewDate).ToString());
+                    DateTime monthDate = new DateTime(hijri.GetYear(date), hijri.GetMonth(date), 1, hijri);
+                    int day = Models.Helper.DayOfWeek(hijri.GetDayOfWeek(monthDate).ToString());
                     // Only five arguments, with no month length, unlike the Gregorian calendar's
                     // Calendar call. The page must work out how many days the Hijri month has.
                     var js = string.Format("Calendar('{0}','{1}','{2}','{3}','{4}');", year, month, monthNumber, day, today);

@@ -30,11 +30,11 @@ namespace CalendarAndroid.Activities
 
 			// Reminders are read once when the page is built; the list does not refresh until the
 			// activity is recreated.
-			List<Models.Alert> _data = Models.SQLiteNet.Alerts ();
+			List<Models.Alert> alerts = Models.SQLiteNet.Alerts ();
 			tazakar_mawa3ed page = new tazakar_mawa3ed {
 				Model = new Model () {
 					Lang = Lang,
-					Alerts = _data,
+					Alerts = alerts,
                     
 				}
 			};

@@ -81,26 +81,26 @@ namespace CalendarAndroid.Views
 
             foreach (var value in values)
 			{
-				string keyString = value.Item1;
-				object suffixVal = value.Item2;
+				string itemPrefix = value.Item1;
+				object itemValue = value.Item2;
 				bool literal = value.Item3;
 
-				if (suffixVal != null)
+				if (itemValue != null)
 				{
 					string stringValue;
 					// A true value writes the attribute's own name as its value; a false value
 					// skips that part entirely.
-					if (suffixVal is bool?  && ((bool?)suffixVal) == true)
+					if (itemValue is bool?  && ((bool?)itemValue) == true)
 					{
 						stringValue = name;
 					}
-					else if (suffixVal is bool? && ((bool?)suffixVal) == false)
+					else if (itemValue is bool? && ((bool?)itemValue) == false)
 					{
 						continue;
 					}
 					else
 					{
-						stringValue = suffixVal as string;
+						stringValue = itemValue as string;
 					}
 
 					if (first)
@@ -110,16 +110,16 @@ namespace CalendarAndroid.Views
 					}
 					else
 					{
-						writer.Write(keyString);
+						writer.Write(itemPrefix);
 					}
 
 					if (literal)
 					{
-						writer.Write(stringValue ?? suffixVal);
+						writer.Write(stringValue ?? itemValue);
 					}
 					else
 					{
-						WriteTo(writer, stringValue ?? suffixVal);
+						WriteTo(writer, stringValue ?? itemValue);
 					}
 					wroteSomething = true;
 				}
