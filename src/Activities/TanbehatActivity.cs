@@ -48,9 +48,9 @@ namespace CalendarAndroid.Activities
 
             // Notifications are read from the database once, when the screen is created, and are
             // not reloaded after one is marked as read.
-            var notification = SQLiteNet.Notifications();
+            var notifications = SQLiteNet.Notifications();
 
-            var view = new tanbehat() { Model = new Model() { Lang = Lang, Notifications = notification } };
+            var view = new tanbehat() { Model = new Model() { Lang = Lang, Notifications = notifications } };
 
             var html = view.GenerateString();
 
