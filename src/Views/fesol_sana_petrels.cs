@@ -156,23 +156,23 @@ namespace CalendarAndroid.Views
 "                    //do something with response\r\n                    docume" +
 "nt.getElementById(\'YearMenu\').textContent += response;\r\n                }\r" +
 "\n            });\r\n\r\n        });\r\n    </script>\r\n</head>\r\n\r\n<body");
-            WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "rtl" : "")
+            WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "rtl" : "")
 , false)});
             WriteLiteral(" class=\"saif_bg\"");
             WriteLiteral(">\r\n\r\n    <input");
             WriteLiteral(" type=\"hidden\"");
             WriteLiteral(" id=\"seasonId\"");
-            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)Model.Id
+            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", Model.Id
 , false)});
             WriteLiteral(" />\r\n    <input");
             WriteLiteral(" type=\"hidden\"");
             WriteLiteral(" id=\"seasonName\"");
-            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)Model.Name
+            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", Model.Name
 , false)});
             WriteLiteral(" />\r\n    <input");
             WriteLiteral(" type=\"hidden\"");
             WriteLiteral(" id=\"Lang\"");
-            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)Model.Lang
+            WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", Model.Lang
 , false)});
             WriteLiteral(" />\r\n\r\n    <div");
             WriteLiteral(" class=\"website_container\"");
@@ -200,7 +200,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(">\r\n                <a");
             WriteLiteral(" href=\"hybrid:fesol_sana\"");
             WriteLiteral(">\r\n                    <img");
-            WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png")
+            WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png")
 , false)});
             WriteLiteral(">\r\n                </a>\r\n            </div><!--right_menu-->\r\n        </div><!--head_top-->\r\n\r\n\r\n        <div");
             WriteLiteral(" class=\"middle_block\"");

@@ -284,7 +284,7 @@ WriteLiteral("></script>\r\n\r\n    <script>\r\n        $(document).ready(functi
 "ow\");\r\n        }\r\n    </script>\r\n</head>\r\n\r\n<body");
 
 WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{
-new System.Tuple<string, object, bool>("", (object)(Model.Lang == "ar" ? "rtl" : ""), false)});
+new System.Tuple<string, object, bool>("", (Model.Lang == "ar" ? "rtl" : ""), false)});
 
 WriteLiteral(" class=\"shta2_bg\"");
 
@@ -295,7 +295,7 @@ WriteLiteral(" type=\"hidden\"");
 WriteLiteral(" id=\"PetrelId\"");
 
 WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{
-new System.Tuple<string, object, bool>("", (object)Model.Id, false)});
+new System.Tuple<string, object, bool>("", Model.Id, false)});
 
 WriteLiteral(" />\r\n    <input");
 
@@ -304,7 +304,7 @@ WriteLiteral(" type=\"hidden\"");
 WriteLiteral(" id=\"Lang\"");
 
 WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{
-new System.Tuple<string, object, bool>("", (object)Model.Lang, false)});
+new System.Tuple<string, object, bool>("", Model.Lang, false)});
 
 WriteLiteral(" />\r\n\r\n    <div");
 
@@ -389,15 +389,15 @@ WriteLiteral(" class=\"left_sahm left_sahm_wide\"");
 WriteLiteral(">\r\n                <a");
 
 WriteAttribute("href", " href=\"", "\"", new System.Tuple<string, object, bool>[]{
-new System.Tuple<string, object, bool>("", (object)"hybrid:fesol_sana_petrels?seasonId=", true),
-new System.Tuple<string, object, bool>("", (object)Model.Text, false),
-new System.Tuple<string, object, bool>("", (object)"&seasonName=", true),
-new System.Tuple<string, object, bool>("", (object)Model.Name, false)});
+new System.Tuple<string, object, bool>("", "hybrid:fesol_sana_petrels?seasonId=", true),
+new System.Tuple<string, object, bool>("", Model.Text, false),
+new System.Tuple<string, object, bool>("", "&seasonName=", true),
+new System.Tuple<string, object, bool>("", Model.Name, false)});
 
 WriteLiteral(">\r\n                    <img");
 
 WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{
-new System.Tuple<string, object, bool>("", (object)(Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
+new System.Tuple<string, object, bool>("", (Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
 
 WriteLiteral(">\r\n                </a>\r\n            </div><!--right_menu-->\r\n        </div><" +
 "!--head_top-->\r\n\r\n\r\n        <div");

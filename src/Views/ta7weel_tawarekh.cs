@@ -134,7 +134,7 @@ namespace CalendarAndroid.Views
             "nction (response, $Id) {\r\n                    //do something with response\r\n         " +
             "           document.getElementById(\'YearMenu\').textContent += response;\r\n            " +
             "    }\r\n            });\r\n        });\r\n    </script>\r\n</head>\r\n\r\n\r\n<body");
-            WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "rtl" : ""), false)});
+            WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "rtl" : ""), false)});
             WriteLiteral(" class=\"bg_tareekh\"");
             WriteLiteral(">\r\n\r\n    <div");
             WriteLiteral(" class=\"website_container\"");
@@ -160,9 +160,9 @@ namespace CalendarAndroid.Views
             WriteLiteral("</span></h2>\r\n            </div>\r\n\r\n            <div");
             WriteLiteral(" class=\"left_sahm left_sahm_wide\"");
             WriteLiteral(">\r\n                <a");
-            WriteAttribute("href", " href=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)"hybrid:index_inner?", true), System.Tuple.Create<string, object, bool>("", (object)Model.Lang, false)});
+            WriteAttribute("href", " href=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", "hybrid:index_inner?", true), System.Tuple.Create<string, object, bool>("", Model.Lang, false)});
             WriteLiteral(">\r\n                    <img");
-            WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
+            WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
             WriteLiteral(">\r\n                </a>\r\n            </div><!--right_menu-->\r\n        </div>" +
             "<!--head_top-->\r\n\r\n\r\n        <div");
             WriteLiteral(" class=\"middle_block\"");
@@ -194,7 +194,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"melady_day_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"day\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "يوم" : "Day"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "يوم" : "Day"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"melady_day_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -204,7 +204,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"melady_month_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"month\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "شهر" : "Month"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "شهر" : "Month"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"melady_month_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -214,7 +214,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"melady_year\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"year\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "سنة" : "Year"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "سنة" : "Year"), false)});
             WriteLiteral(@">
                                 </li>
                             </ul>
@@ -284,7 +284,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"qamary_day_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"day\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "يوم" : "Day"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "يوم" : "Day"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"qamary_day_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -294,7 +294,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"qamary_month_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"month\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "شهر" : "Month"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "شهر" : "Month"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"qamary_month_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -304,7 +304,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"qamary_year\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"year\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "سنة" : "Year"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "سنة" : "Year"), false)});
             WriteLiteral(">\r\n                                </li>\r\n\r\n                                ");
             WriteLiteral(@"
                             </ul>
@@ -382,7 +382,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"shamsy_day_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"day\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "يوم" : "Day"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "يوم" : "Day"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"shamsy_day_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -392,7 +392,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"shamsy_month_num\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"month\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "شهر" : "Month"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "شهر" : "Month"), false)});
             WriteLiteral(">\r\n                                    <h3");
             WriteLiteral(" id=\"shamsy_month_name\"");
             WriteLiteral(" style=\"display:none\"");
@@ -402,7 +402,7 @@ namespace CalendarAndroid.Views
             WriteLiteral(" id=\"shamsy_year\"");
             WriteLiteral(" type=\"number\"");
             WriteLiteral(" name=\"year\"");
-            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "سنة" : "Year"), false)});
+            WriteAttribute("placeholder", " placeholder=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "سنة" : "Year"), false)});
             WriteLiteral(">\r\n                                </li>\r\n\r\n                                ");
             WriteLiteral(@"
                             </ul>

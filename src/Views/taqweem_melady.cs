@@ -266,7 +266,7 @@ WriteLiteral("></script>\r\n\r\n    <script>\r\n        $(document).ready(functi
 "ementChild.textContent = \"\";\r\n                td[i].className = \"\";\r\n            }\r\n " +
 "       }\r\n    </script>\r\n</head>\r\n\r\n<body");
 
-WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "rtl" : ""), false)});
+WriteAttribute("dir", " dir=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "rtl" : ""), false)});
 
 WriteLiteral(" class=\"bg1 touch\"");
 
@@ -276,7 +276,7 @@ WriteLiteral(" type=\"hidden\"");
 
 WriteLiteral(" id=\"Lang\"");
 
-WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)Model.Lang, false)});
+WriteAttribute("value", " value=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", Model.Lang, false)});
 
 WriteLiteral(" />\r\n\r\n    <div");
 
@@ -319,11 +319,11 @@ WriteLiteral(" class=\"left_sahm left_sahm_wide\"");
 
 WriteLiteral(">\r\n                <a");
 
-WriteAttribute("href", " href=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)"hybrid:index_inner?", true), System.Tuple.Create<string, object, bool>("", (object)Model.Lang, false)});
+WriteAttribute("href", " href=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", "hybrid:index_inner?", true), System.Tuple.Create<string, object, bool>("", Model.Lang, false)});
 
 WriteLiteral(">\r\n                    <img");
 
-WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (object)(Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
+WriteAttribute("src", " src=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", (Model.Lang == "ar" ? "img/sahm.png" : "En/img/sahm.png"), false)});
 
 WriteLiteral(">\r\n                </a>\r\n            </div><!--right_menu-->\r\n        </div><!--he" +
 "ad_top-->\r\n\r\n\r\n        <div");
